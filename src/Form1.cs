@@ -175,6 +175,7 @@ public class Form1 : System.Windows.Forms.Form
         // is checked. ARGB is tested last, so it wins if both are checked.
         if (CD.Checked == true)
         {
+        	if (Unit1.col == System.Drawing.Color.Empty) Unit1.col = System.Drawing.Color.Black;
         	pen = new System.Drawing.Pen(Unit1.col,(System.Single)PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text));
         }
         if (ARGB.Checked == true)
@@ -1143,6 +1144,7 @@ public class Form1 : System.Windows.Forms.Form
     	this.mtbBColR.Name = "mtbBColR";
     	this.mtbBColR.Size = new System.Drawing.Size(75, 20);
     	this.mtbBColR.TabIndex = 35;
+    	this.mtbBColR.Visible = false;
     	// 
     	// ClrWin
     	// 
