@@ -164,9 +164,29 @@ public class Form1 : System.Windows.Forms.Form
     	mtbPenW.Location = new System.Drawing.Point(743,73);
     }
     
+    /// <summary>
+    /// The canvas image that the drawing handlers paint into and Сохранить writes, so drawings
+    /// outlast a repaint. It is made white at the canvas size, or grown to it with the loaded
+    /// picture kept at the top left; a palette picture is copied to one that can be drawn on.
+    /// </summary>
+    internal System.Drawing.Image canvas()
+    {
+    	System.Drawing.Image old = pictureBox1.Image;
+    	if (old == null || old.Width < pictureBox1.Width || old.Height < pictureBox1.Height || (old.PixelFormat & System.Drawing.Imaging.PixelFormat.Indexed) != 0)
+    	{
+    		pictureBox1.Image = new System.Drawing.Bitmap(System.Math.Max(pictureBox1.Width, old == null ? 0 : old.Width), System.Math.Max(pictureBox1.Height, old == null ? 0 : old.Height));
+    		System.Drawing.Graphics gfx = System.Drawing.Graphics.FromImage(pictureBox1.Image);
+    		gfx.Clear(pictureBox1.BackColor);
+    		if (old != null) gfx.DrawImage(old, 0, 0, old.Width, old.Height);
+    		gfx.Dispose();
+    	}
+    	// The picture box repaints from the image once the handler has drawn into it.
+    	pictureBox1.Invalidate();
+    	return pictureBox1.Image;
+    }
     internal void line_Click(object sender, System.EventArgs e)
     {
-    	System.Drawing.Graphics gfx = pictureBox1.CreateGraphics();
+    	System.Drawing.Graphics gfx = System.Drawing.Graphics.FromImage(canvas());
         // An empty pen-width box is filled with "1" before parsing, so StrToFloat never sees an
         // empty string.
         if (mtbPenW.Text == "") mtbPenW.Text = "1";
@@ -211,7 +231,7 @@ public class Form1 : System.Windows.Forms.Form
     internal void rect_Click(object sender, System.EventArgs e)
     {
     	
-    	System.Drawing.Graphics gfx = pictureBox1.CreateGraphics();
+    	System.Drawing.Graphics gfx = System.Drawing.Graphics.FromImage(canvas());
         if (mtbPenW.Text == "") mtbPenW.Text = "1";
         System.Drawing.Pen pen = new System.Drawing.Pen(Unit1_implementation______.Unit1_implementation______.setRGB(this.mtbColR,this.mtbColG,this.mtbColB),(System.Single)PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text));
         System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(Unit1_implementation______.Unit1_implementation______.setRGB(this.mtbBColR,this.mtbBColG,this.mtbBColB));
@@ -281,7 +301,7 @@ public class Form1 : System.Windows.Forms.Form
     }
     internal void ellipse_Click(object sender, System.EventArgs e)
     {
-    	System.Drawing.Graphics gfx = pictureBox1.CreateGraphics();
+    	System.Drawing.Graphics gfx = System.Drawing.Graphics.FromImage(canvas());
         if (mtbPenW.Text == "") mtbPenW.Text = "1";
     	System.Drawing.Pen pen = new System.Drawing.Pen(Unit1_implementation______.Unit1_implementation______.setRGB(this.mtbColR,this.mtbColG,this.mtbColB),(System.Single)PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text));
         System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(Unit1_implementation______.Unit1_implementation______.setRGB(this.mtbBColR,this.mtbBColG,this.mtbBColB));
@@ -429,7 +449,8 @@ public class Form1 : System.Windows.Forms.Form
 			pictureBox1.Load(openFileDialog1.FileName);
     }
     /// <summary>
-    /// Saves the picture box's Image to the chosen file, only on OK.
+    /// Saves the picture box's Image as a .bmp to the chosen file, only on OK. With nothing loaded
+    /// or drawn yet, that is the white canvas.
     /// </summary>
     internal void toolStripMenuItem7_Click(object sender, System.EventArgs e)
     {
@@ -437,7 +458,7 @@ public class Form1 : System.Windows.Forms.Form
 	    saveFileDialog1.Filter = "Файлы bmp (*.bmp) | *.bmp";
 	    saveFileDialog1.InitialDirectory = @"C:\";
 	    if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-	    	pictureBox1.Image.Save(saveFileDialog1.FileName);
+	    	(pictureBox1.Image ?? canvas()).Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Bmp);
     }
     /// <summary>
     /// The about window is built anew on each click and stored in the same Unit1 fields the resize
@@ -679,7 +700,7 @@ public class Form1 : System.Windows.Forms.Form
     /// </summary>
     internal void ClrWin_Click(object sender, System.EventArgs e)
     {
-    	System.Drawing.Graphics gfx = pictureBox1.CreateGraphics();
+    	System.Drawing.Graphics gfx = System.Drawing.Graphics.FromImage(canvas());
     	System.Tuple<int, int, int> control=  System.Tuple.Create<int,int,int>(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(mtbColR.Text), PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(mtbColG.Text), PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(mtbColB.Text));
     	Unit1.BgColR = control.Item1;
     	Unit1.BgColG = control.Item2;

@@ -116,6 +116,31 @@ public class FormTests : System.IDisposable
 		Assert.Equal(Color.FromArgb(0, 255, 0), Pixel(650, 60));
 	}
 
+	[Fact]
+	public void SaveWritesTheDrawingsAsABmp()
+	{
+		string file = System.IO.Path.GetFullPath("saved.bmp");
+		System.IO.File.Delete(file);
+		form.line.PerformClick();
+		// Answers the save dialog, the newest open form, as a user does: the file name, then Save.
+		System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 500 };
+		answer.Tick += (s, e) =>
+		{
+			answer.Stop();
+			System.Windows.Forms.Form dialog = System.Windows.Forms.Application.OpenForms[System.Windows.Forms.Application.OpenForms.Count - 1];
+			dialog.ActiveControl.Text = file;
+			dialog.AcceptButton.PerformClick();
+		};
+		answer.Start();
+		form.toolStripMenuItem7.PerformClick();
+		using (Bitmap saved = new Bitmap(file))
+		{
+			Assert.Equal(form.pictureBox1.Size, saved.Size);
+			Assert.Equal(Color.Black.ToArgb(), saved.GetPixel(100, 100).ToArgb());
+			Assert.Equal(Color.White.ToArgb(), saved.GetPixel(700, 100).ToArgb());
+		}
+	}
+
 	// Raises a control's event as a user's click does, through the handler the form registered.
 	static void Raise(System.Windows.Forms.Control control, string method, System.EventArgs e)
 	{
