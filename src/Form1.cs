@@ -217,9 +217,9 @@ public class Form1 : System.Windows.Forms.Form
 		if (Unit1.pascal == true)
     	{
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,"//Line");
-    		// Here the pen width goes through StrToInt. The rectangle and ellipse blocks write the
-    		// raw text instead.
-    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setPenWidth(",PABCSystem.PABCSystem.StrToInt(mtbPenW.Text),");");
+    		// setPenWidth takes a whole number: a typed width such as 1.5 is written rounded, here
+    		// and in the rectangle and ellipse blocks.
+    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setPenWidth(",System.Convert.ToInt32(PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text)),");");
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setPenColor(RGB(",PABCSystem.PABCSystem.StrToInt(mtbColR.Text),',',PABCSystem.PABCSystem.StrToInt(mtbColG.Text),',',PABCSystem.PABCSystem.StrToInt(mtbColB.Text),"));");
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,"Line(",PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),',',PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),',',PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text),',',PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text),");");
     		// Each block ends by resetting the brush to the background colour, so the next
@@ -267,7 +267,7 @@ public class Form1 : System.Windows.Forms.Form
 		if (Unit1.pascal == true)
 	    	{
 	    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"//Rect");
-	    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setPenWidth(",mtbPenW.Text,");");
+	    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setPenWidth(",System.Convert.ToInt32(PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text)),");");
 	    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setPenColor(RGB(",PABCSystem.PABCSystem.StrToInt(mtbColR.Text),',',PABCSystem.PABCSystem.StrToInt(mtbColG.Text),',',PABCSystem.PABCSystem.StrToInt(mtbColB.Text),"));");
 	    		// Pascal's Rectangle takes both corners, so the raw X1 and Y1 are written here
 	    		// rather than the width and height used for GDI+.
@@ -290,7 +290,7 @@ public class Form1 : System.Windows.Forms.Form
 		    if (Unit1.pascal == true)
 	    	{
 	    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"//Rect");
-	    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setPenWidth(",mtbPenW.Text,");");
+	    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setPenWidth(",System.Convert.ToInt32(PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text)),");");
 	    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setPenColor(RGB(",PABCSystem.PABCSystem.StrToInt(mtbColR.Text),',',PABCSystem.PABCSystem.StrToInt(mtbColG.Text),',',PABCSystem.PABCSystem.StrToInt(mtbColB.Text),"));");
 	    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setBrushColor(RGB(",PABCSystem.PABCSystem.StrToInt(mtbBColR.Text),',',PABCSystem.PABCSystem.StrToInt(mtbBColG.Text),',',PABCSystem.PABCSystem.StrToInt(mtbBColB.Text),"));");
 	    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"Rectangle(",PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),',',PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),',',PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text),',',PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text),");");
@@ -333,7 +333,7 @@ public class Form1 : System.Windows.Forms.Form
 		if (Unit1.pascal == true)
     	{
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,"//Ellipse");
-    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setPenWidth(",mtbPenW.Text,");");
+    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setPenWidth(",System.Convert.ToInt32(PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text)),");");
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setPenColor(RGB(",PABCSystem.PABCSystem.StrToInt(mtbColR.Text),',',PABCSystem.PABCSystem.StrToInt(mtbColG.Text),',',PABCSystem.PABCSystem.StrToInt(mtbColB.Text),"));");
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,"Ellipse(",PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),',',PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),',',PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text),',',PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text),");");
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,"SetBrushColor(RGB(",Unit1.BgColR,',',Unit1.BgColG,',',Unit1.BgColB,"));");
@@ -353,7 +353,7 @@ public class Form1 : System.Windows.Forms.Form
 		    if (Unit1.pascal == true)
     	{   		       
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,"//Ellipse");
-    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setPenWidth(",mtbPenW.Text,");");
+    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setPenWidth(",System.Convert.ToInt32(PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text)),");");
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setPenColor(RGB(",PABCSystem.PABCSystem.StrToInt(mtbColR.Text),',',PABCSystem.PABCSystem.StrToInt(mtbColG.Text),',',PABCSystem.PABCSystem.StrToInt(mtbColB.Text),"));");
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,"setBrushColor(RGB(",PABCSystem.PABCSystem.StrToInt(mtbBColR.Text),',',PABCSystem.PABCSystem.StrToInt(mtbBColG.Text),',',PABCSystem.PABCSystem.StrToInt(mtbBColB.Text),"));");
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,"Ellipse(",PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),',',PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),',',PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text),',',PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text),");");

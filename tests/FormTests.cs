@@ -167,7 +167,7 @@ public class FormTests : System.IDisposable
 		Assert.True(form.pascal_end.Visible);
 
 		Box(10, 20, 30, 40);
-		form.mtbPenW.Text = "2";
+		form.mtbPenW.Text = "1.5";
 		form.mtbColR.Text = "255";
 		form.line.PerformClick();
 		form.checkBox1.Checked = true;
