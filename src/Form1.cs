@@ -258,12 +258,12 @@ public class Form1 : System.Windows.Forms.Form
 		// record setBrushColor from the fill boxes.
 		if (checkBox1.Checked == false)
 		{
-			// Width and height are the end point minus the start point. For example, X=100 and
-			// X1=300 give a width of 200.
-			gfx.DrawRectangle(pen, PABCSystem.PABCSystem.StrToInt(mtbPosX.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosY.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text));
+			// The box runs between the two corners whichever way round they are typed. For example,
+			// X=300 and X1=100 give a box from 100 with a width of 200.
+			gfx.DrawRectangle(pen, System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)), 
+		              System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)), 
+		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text)), 
+		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text)));
 		if (Unit1.pascal == true)
 	    	{
 	    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"//Rect");
@@ -278,15 +278,15 @@ public class Form1 : System.Windows.Forms.Form
 		}
 		else
 		{
-			gfx.DrawRectangle(pen, PABCSystem.PABCSystem.StrToInt(mtbPosX.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosY.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text));
+			gfx.DrawRectangle(pen, System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)), 
+		              System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)), 
+		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text)), 
+		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text)));
 		    // The fill is drawn after the outline with the same bounds.
-		    gfx.FillRectangle(brush,PABCSystem.PABCSystem.StrToInt(mtbPosX.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosY.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text));
+		    gfx.FillRectangle(brush,System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)), 
+		              System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)), 
+		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text)), 
+		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text)));
 		    if (Unit1.pascal == true)
 	    	{
 	    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"//Rect");
@@ -324,12 +324,12 @@ public class Form1 : System.Windows.Forms.Form
 		
 		if (checkBox1.Checked == false)
 		{
-			// Same bounds rule as rectangles: the ellipse fits the box from (X, Y) with size
-			// (X1−X, Y1−Y).
-			gfx.DrawEllipse(pen, PABCSystem.PABCSystem.StrToInt(mtbPosX.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosY.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text));
+			// Same bounds rule as rectangles: the ellipse fits the box between the corners (X, Y)
+			// and (X1, Y1).
+			gfx.DrawEllipse(pen, System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)), 
+		              System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)), 
+		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text)), 
+		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text)));
 		if (Unit1.pascal == true)
     	{
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,"//Ellipse");
@@ -342,14 +342,14 @@ public class Form1 : System.Windows.Forms.Form
 		}
 		else
 		{
-			gfx.DrawEllipse(pen, PABCSystem.PABCSystem.StrToInt(mtbPosX.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosY.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text));
-		    gfx.FillEllipse(brush, PABCSystem.PABCSystem.StrToInt(mtbPosX.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosY.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text), 
-		              PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text));
+			gfx.DrawEllipse(pen, System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)), 
+		              System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)), 
+		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text)), 
+		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text)));
+		    gfx.FillEllipse(brush, System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)), 
+		              System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)), 
+		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text)), 
+		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text)));
 		    if (Unit1.pascal == true)
     	{   		       
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,"//Ellipse");

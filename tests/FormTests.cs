@@ -83,6 +83,11 @@ public class FormTests : System.IDisposable
 		form.rect.PerformClick();
 		Assert.Equal(Color.FromArgb(255, 0, 0), Pixel(110, 60));
 		Assert.Equal(Color.FromArgb(0, 0, 255), Pixel(60, 60));
+		// The second corner left of and above the first draws the same box.
+		Box(310, 110, 210, 10);
+		form.rect.PerformClick();
+		Assert.Equal(Color.FromArgb(255, 0, 0), Pixel(310, 60));
+		Assert.Equal(Color.FromArgb(0, 0, 255), Pixel(260, 60));
 	}
 
 	[Fact]
