@@ -573,6 +573,10 @@ public class Form1 : System.Windows.Forms.Form
     		label11.Visible = true;
     		label12.Visible = true;
     	}
+    	// The colour mode still decides which boxes there are: RGB has no alpha boxes, DC no
+    	// number boxes.
+    	if (RGB.Checked == true) RGB_CheckedChanged(sender, e);
+    	if (CD.Checked == true) CD_CheckedChanged(sender, e);
     }
     /// <summary>
     /// DC mode replaces all numeric colour boxes with the two dialog buttons. The pen-width box

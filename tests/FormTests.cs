@@ -262,9 +262,14 @@ public class FormTests : System.IDisposable
 		form.checkBox1.Checked = true;
 		Assert.False(form.line.Visible);
 		Assert.True(form.mtbBColR.Visible && form.mtbBColG.Visible && form.mtbBColB.Visible);
+		Assert.False(form.mtbColA.Visible || form.mtbBColA.Visible);
 		form.checkBox1.Checked = false;
 		Assert.True(form.line.Visible);
-		Assert.False(form.mtbBColR.Visible || form.mtbBColG.Visible || form.mtbBColB.Visible);
+		Assert.False(form.mtbBColR.Visible || form.mtbBColG.Visible || form.mtbBColB.Visible || form.mtbColA.Visible);
+		form.CD.PerformClick();
+		form.checkBox1.Checked = true;
+		form.checkBox1.Checked = false;
+		Assert.False(form.mtbColA.Visible || form.mtbColR.Visible || form.mtbBColR.Visible);
 	}
 
 	[Fact]
