@@ -700,16 +700,25 @@ public class Form1 : System.Windows.Forms.Form
     internal System.Windows.Forms.RadioButton ARGB;
     /// <summary>
     /// Clearing uses the pen-colour R, G and B boxes as the new background. The values are stored
-    /// in Unit1.BgCol* so later recorded shapes reset the brush to this colour.
+    /// in Unit1.BgCol* so later recorded shapes reset the brush to this colour, and while
+    /// recording the clear itself is written too.
     /// </summary>
     internal void ClrWin_Click(object sender, System.EventArgs e)
     {
     	System.Drawing.Graphics gfx = System.Drawing.Graphics.FromImage(canvas());
+    	// Empty boxes get "0" written back, as for the shapes.
+    	Unit1_implementation______.Unit1_implementation______.setRGB(this.mtbColR,this.mtbColG,this.mtbColB);
     	System.Tuple<int, int, int> control=  System.Tuple.Create<int,int,int>(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(mtbColR.Text), PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(mtbColG.Text), PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(mtbColB.Text));
     	Unit1.BgColR = control.Item1;
     	Unit1.BgColG = control.Item2;
     	Unit1.BgColB = control.Item3;
     	gfx.Clear(System.Drawing.Color.FromArgb(Unit1.BgColR,Unit1.BgColG,Unit1.BgColB));
+    	if (Unit1.pascal == true)
+    	{
+    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"ClearWindow(RGB(",Unit1.BgColR,',',Unit1.BgColG,',',Unit1.BgColB,"));");
+    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"SetBrushColor(RGB(",Unit1.BgColR,',',Unit1.BgColG,',',Unit1.BgColB,"));");
+    		PABCSystem.PABCSystem.Writeln(Unit1.pas,' ');
+    	}
     }
     /// <summary>
     /// Требуемый метод для поддержки конструктора — не изменяйте 

@@ -198,6 +198,7 @@ public class FormTests : System.IDisposable
 			"//Rect", "setPenWidth(2);", "setPenColor(RGB(255,0,0));", "setBrushColor(RGB(0,128,0));", "Rectangle(10,20,30,40);", "SetBrushColor(RGB(255,255,255));", " ",
 			"//Ellipse", "setPenWidth(2);", "setPenColor(RGB(255,0,0));", "Ellipse(10,20,30,40);", "SetBrushColor(RGB(255,255,255));", " ",
 			"setWindowHeight(400);", "setWindowWidth(600);",
+			"ClearWindow(RGB(10,20,30));", "SetBrushColor(RGB(10,20,30));", " ",
 			"//Ellipse", "setPenWidth(2);", "setPenColor(RGB(10,20,30));", "Ellipse(10,20,30,40);", "SetBrushColor(RGB(10,20,30));", " ",
 			"end." }, System.IO.File.ReadAllLines("zadanie.pas"));
 	}
@@ -205,6 +206,9 @@ public class FormTests : System.IDisposable
 	[Fact]
 	public void ClearWindowPaintsAndRecordsTheBackground()
 	{
+		// Empty boxes clear to black, as they draw.
+		form.ClrWin.PerformClick();
+		Assert.Equal(Color.FromArgb(0, 0, 0), Pixel(500, 300));
 		form.mtbColR.Text = "10";
 		form.mtbColG.Text = "200";
 		form.mtbColB.Text = "30";
