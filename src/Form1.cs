@@ -409,7 +409,8 @@ public class Form1 : System.Windows.Forms.Form
     {
     	Form form1Инстанс = this;
     	System.String StringWidth = "";
-    	Unit1.F.Hide();
+    	// The window whose button was pressed is closed: Unit1.F may hold the about window by now.
+    	((System.Windows.Forms.Control)sender).FindForm().Close();
     	// The form's width never drops below 831 so the toolbar row still fits. The picture box
     	// itself takes the typed width. For example, typing 600 gives a 600-wide canvas inside an
     	// 871-wide client area (831 + 40).
@@ -436,6 +437,15 @@ public class Form1 : System.Windows.Forms.Form
     {
     	Form form1Инстанс = this;
     	form1Инстанс.Close();
+    }
+    /// <summary>
+    /// A lesson still being recorded when the form closes is finished as "завешить LH" does, so
+    /// zadanie.pas is written out whole.
+    /// </summary>
+    protected override void OnFormClosed(System.Windows.Forms.FormClosedEventArgs e)
+    {
+    	if (Unit1.pascal == true) pascal_end_Click(this, e);
+    	base.OnFormClosed(e);
     }
     /// <summary>
     /// A bitmap is loaded only when the dialog returns OK. Cancel leaves the canvas unchanged.
@@ -629,12 +639,12 @@ public class Form1 : System.Windows.Forms.Form
     }
     /// <summary>
     /// The chosen colour is kept in Unit1.col and also shown as the button's background, so the
-    /// current pen colour stays visible.
+    /// current pen colour stays visible. Cancel keeps the colour there was.
     /// </summary>
     internal void colorDC_Click(object sender, System.EventArgs e)
     {
     	colorDialog1 = new System.Windows.Forms.ColorDialog();
-    	this.colorDialog1.ShowDialog();
+    	if (this.colorDialog1.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
     	Unit1.col = colorDialog1.Color;
     	colorDC.BackColor = Unit1.col;
     }
@@ -644,7 +654,7 @@ public class Form1 : System.Windows.Forms.Form
     internal void colorDC2_Click(object sender, System.EventArgs e)
     {
     	colorDialog1 = new System.Windows.Forms.ColorDialog();
-    	this.colorDialog1.ShowDialog();
+    	if (this.colorDialog1.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
     	Unit1.col2 = colorDialog1.Color;
     	colorDC2.BackColor = Unit1.col2;
     }
