@@ -127,12 +127,13 @@ public class FormTests : System.IDisposable
 		string file = System.IO.Path.GetFullPath("saved.bmp");
 		System.IO.File.Delete(file);
 		form.line.PerformClick();
-		// Answers the save dialog, the newest open form, as a user does: the file name, then Save.
+		// Answers the save dialog, the newest open form, once it is up: the file name, then Save.
 		System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 500 };
 		answer.Tick += (s, e) =>
 		{
-			answer.Stop();
 			System.Windows.Forms.Form dialog = System.Windows.Forms.Application.OpenForms[System.Windows.Forms.Application.OpenForms.Count - 1];
+			if (dialog == form || dialog.ActiveControl == null) return;
+			answer.Stop();
 			dialog.ActiveControl.Text = file;
 			dialog.AcceptButton.PerformClick();
 		};
