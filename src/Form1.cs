@@ -190,7 +190,7 @@ public class Form1 : System.Windows.Forms.Form
         // An empty pen-width box is filled with "1" before parsing, so StrToFloat never sees an
         // empty string.
         if (mtbPenW.Text == "") mtbPenW.Text = "1";
-        System.Drawing.Pen pen = new System.Drawing.Pen(Unit1_implementation______.Unit1_implementation______.setRGB(this.mtbColR,this.mtbColG,this.mtbColB),(System.Single)PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text));
+        System.Drawing.Pen pen = new System.Drawing.Pen(Unit1.setRGB(this.mtbColR,this.mtbColG,this.mtbColB),(System.Single)PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text));
         // Pen selection works by override. The RGB pen is built first, then replaced if DC or ARGB
         // is checked. ARGB is tested last, so it wins if both are checked.
         if (CD.Checked == true)
@@ -200,7 +200,7 @@ public class Form1 : System.Windows.Forms.Form
         }
         if (ARGB.Checked == true)
         {
-        	pen = new System.Drawing.Pen(Unit1_implementation______.Unit1_implementation______.setARGB(this.mtbColA,this.mtbColR,this.mtbColG,this.mtbColB),(System.Single)PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text));
+        	pen = new System.Drawing.Pen(Unit1.setARGB(this.mtbColA,this.mtbColR,this.mtbColG,this.mtbColB),(System.Single)PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text));
         }
         // Empty coordinates default to a 0,0 to 500,500 box. The defaults are written back into
         // the boxes, so the user sees what was used.
@@ -233,8 +233,8 @@ public class Form1 : System.Windows.Forms.Form
     	
     	System.Drawing.Graphics gfx = System.Drawing.Graphics.FromImage(canvas());
         if (mtbPenW.Text == "") mtbPenW.Text = "1";
-        System.Drawing.Pen pen = new System.Drawing.Pen(Unit1_implementation______.Unit1_implementation______.setRGB(this.mtbColR,this.mtbColG,this.mtbColB),(System.Single)PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text));
-        System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(Unit1_implementation______.Unit1_implementation______.setRGB(this.mtbBColR,this.mtbBColG,this.mtbBColB));
+        System.Drawing.Pen pen = new System.Drawing.Pen(Unit1.setRGB(this.mtbColR,this.mtbColG,this.mtbColB),(System.Single)PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text));
+        System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(Unit1.setRGB(this.mtbBColR,this.mtbBColG,this.mtbBColB));
         if (CD.Checked == true)
         {
         	// Color.Empty means a colour dialog was never used. Black is substituted and stored
@@ -246,8 +246,8 @@ public class Form1 : System.Windows.Forms.Form
         }
         if (ARGB.Checked == true)
         {
-        	pen = new System.Drawing.Pen(Unit1_implementation______.Unit1_implementation______.setARGB(this.mtbColA,this.mtbColR,this.mtbColG,this.mtbColB),(System.Single)PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text));
-        	brush = new System.Drawing.SolidBrush(Unit1_implementation______.Unit1_implementation______.setARGB(this.mtbBColA,this.mtbBColR,this.mtbBColG,this.mtbBColB));
+        	pen = new System.Drawing.Pen(Unit1.setARGB(this.mtbColA,this.mtbColR,this.mtbColG,this.mtbColB),(System.Single)PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text));
+        	brush = new System.Drawing.SolidBrush(Unit1.setARGB(this.mtbBColA,this.mtbBColR,this.mtbBColG,this.mtbBColB));
         }	
         if (mtbPosX.Text == "") mtbPosX.Text = "0";
         if (mtbPosX1.Text == "") mtbPosX1.Text = "500";
@@ -303,8 +303,8 @@ public class Form1 : System.Windows.Forms.Form
     {
     	System.Drawing.Graphics gfx = System.Drawing.Graphics.FromImage(canvas());
         if (mtbPenW.Text == "") mtbPenW.Text = "1";
-    	System.Drawing.Pen pen = new System.Drawing.Pen(Unit1_implementation______.Unit1_implementation______.setRGB(this.mtbColR,this.mtbColG,this.mtbColB),(System.Single)PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text));
-        System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(Unit1_implementation______.Unit1_implementation______.setRGB(this.mtbBColR,this.mtbBColG,this.mtbBColB));
+    	System.Drawing.Pen pen = new System.Drawing.Pen(Unit1.setRGB(this.mtbColR,this.mtbColG,this.mtbColB),(System.Single)PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text));
+        System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(Unit1.setRGB(this.mtbBColR,this.mtbBColG,this.mtbBColB));
         if (CD.Checked == true)
         {
         	if (Unit1.col == System.Drawing.Color.Empty) Unit1.col = System.Drawing.Color.Black;
@@ -314,8 +314,8 @@ public class Form1 : System.Windows.Forms.Form
         }
         if (ARGB.Checked == true)
         {
-        	pen = new System.Drawing.Pen(Unit1_implementation______.Unit1_implementation______.setARGB(this.mtbColA,this.mtbColR,this.mtbColG,this.mtbColB),(System.Single)PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text));
-        	brush = new System.Drawing.SolidBrush(Unit1_implementation______.Unit1_implementation______.setARGB(this.mtbBColA,this.mtbBColR,this.mtbBColG,this.mtbBColB));
+        	pen = new System.Drawing.Pen(Unit1.setARGB(this.mtbColA,this.mtbColR,this.mtbColG,this.mtbColB),(System.Single)PABCSystem.PABCSystem.StrToFloat(mtbPenW.Text));
+        	brush = new System.Drawing.SolidBrush(Unit1.setARGB(this.mtbBColA,this.mtbBColR,this.mtbBColG,this.mtbBColB));
         }	
         if (mtbPosX.Text == "") mtbPosX.Text = "0";
         if (mtbPosX1.Text == "") mtbPosX1.Text = "500";
@@ -717,7 +717,7 @@ public class Form1 : System.Windows.Forms.Form
     {
     	System.Drawing.Graphics gfx = System.Drawing.Graphics.FromImage(canvas());
     	// Empty boxes get "0" written back, as for the shapes.
-    	Unit1_implementation______.Unit1_implementation______.setRGB(this.mtbColR,this.mtbColG,this.mtbColB);
+    	Unit1.setRGB(this.mtbColR,this.mtbColG,this.mtbColB);
     	System.Tuple<int, int, int> control=  System.Tuple.Create<int,int,int>(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(mtbColR.Text), PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(mtbColG.Text), PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(mtbColB.Text));
     	Unit1.BgColR = control.Item1;
     	Unit1.BgColG = control.Item2;

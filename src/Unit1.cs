@@ -1,7 +1,7 @@
 namespace Unit1
 {
 /// <summary>
-/// The unit's state, shared by the form's handlers.
+/// The unit's state, shared by the form's handlers, and its colour functions.
 /// </summary>
 public static class Unit1
 {
@@ -24,12 +24,6 @@ public static class Unit1
 	public static System.Windows.Forms.Label labelW;
 	public static System.Windows.Forms.Label labelH;
 	public static System.Windows.Forms.Button start;
-}
-}
-namespace Unit1_implementation______
-{
-public static class Unit1_implementation______
-{
 	/// <summary>
 	/// The colour from the R, G and B boxes. An empty box gets "0" written back first.
 	/// </summary>
