@@ -407,7 +407,6 @@ public class Form1 : System.Windows.Forms.Form
     /// </summary>
     internal void start_click(object sender, System.EventArgs e)
     {
-    	Form form1Инстанс = this;
     	System.String StringWidth = "";
     	// The window whose button was pressed is closed: Unit1.F may hold the about window by now.
     	((System.Windows.Forms.Control)sender).FindForm().Close();
@@ -421,7 +420,7 @@ public class Form1 : System.Windows.Forms.Form
     	pictureBox1.Size = new System.Drawing.Size(PABCSystem.PABCSystem.StrToInt(Unit1.mtbFW.Text),PABCSystem.PABCSystem.StrToInt(Unit1.mtbFH.Text));
     	// The extra 40 pixels of width and 150 of height leave room for the margins and the
     	// control rows above the canvas. A height of 400 gives a client height of 550.
-    	form1Инстанс.ClientSize = new System.Drawing.Size(PABCSystem.PABCSystem.StrToInt(StringWidth)+40,PABCSystem.PABCSystem.StrToInt(Unit1.mtbFH.Text)+150);
+    	this.ClientSize = new System.Drawing.Size(PABCSystem.PABCSystem.StrToInt(StringWidth)+40,PABCSystem.PABCSystem.StrToInt(Unit1.mtbFH.Text)+150);
     	if (Unit1.pascal == true)
     	{
     		// While recording, the resize is appended so the generated program's window matches
@@ -435,8 +434,7 @@ public class Form1 : System.Windows.Forms.Form
     /// </summary>
     internal void toolStripMenuItem8_Click(object sender, System.EventArgs e)
     {
-    	Form form1Инстанс = this;
-    	form1Инстанс.Close();
+    	this.Close();
     }
     /// <summary>
     /// A lesson still being recorded when the form closes is finished as "завешить LH" does, so
@@ -736,7 +734,6 @@ public class Form1 : System.Windows.Forms.Form
     /// </summary>
     internal void InitializeComponent()
     {
-    	Form form1Инстанс = this;
     	this.line = new System.Windows.Forms.Button();
     	this.Menu = new System.Windows.Forms.MenuStrip();
     	this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -789,7 +786,7 @@ public class Form1 : System.Windows.Forms.Form
     	this.ClrWin = new System.Windows.Forms.Button();
     	this.Menu.SuspendLayout();
     	((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-    	form1Инстанс.SuspendLayout();
+    	this.SuspendLayout();
     	// 
     	// line
     	// 
@@ -1202,54 +1199,54 @@ public class Form1 : System.Windows.Forms.Form
     	// 
     	// Form1
     	// 
-    	form1Инстанс.ClientSize = new System.Drawing.Size(1054,677);
-    	form1Инстанс.Controls.Add(this.ClrWin);
-    	form1Инстанс.Controls.Add(this.mtbBColR);
-    	form1Инстанс.Controls.Add(this.pascal_end);
-    	form1Инстанс.Controls.Add(this.colorDC2);
-    	form1Инстанс.Controls.Add(this.colorDC);
-    	form1Инстанс.Controls.Add(this.CD);
-    	form1Инстанс.Controls.Add(this.label9);
-    	form1Инстанс.Controls.Add(this.mtbBColB);
-    	form1Инстанс.Controls.Add(this.label10);
-    	form1Инстанс.Controls.Add(this.mtbBColG);
-    	form1Инстанс.Controls.Add(this.label11);
-    	form1Инстанс.Controls.Add(this.label12);
-    	form1Инстанс.Controls.Add(this.mtbBColA);
-    	form1Инстанс.Controls.Add(this.pictureBox1);
-    	form1Инстанс.Controls.Add(this.label8);
-    	form1Инстанс.Controls.Add(this.mtbPenW);
-    	form1Инстанс.Controls.Add(this.label7);
-    	form1Инстанс.Controls.Add(this.mtbColB);
-    	form1Инстанс.Controls.Add(this.label6);
-    	form1Инстанс.Controls.Add(this.mtbColG);
-    	form1Инстанс.Controls.Add(this.label5);
-    	form1Инстанс.Controls.Add(this.mtbColR);
-    	form1Инстанс.Controls.Add(this.Y1);
-    	form1Инстанс.Controls.Add(this.mtbPosY1);
-    	form1Инстанс.Controls.Add(this.ARGB);
-    	form1Инстанс.Controls.Add(this.RGB);
-    	form1Инстанс.Controls.Add(this.checkBox1);
-    	form1Инстанс.Controls.Add(this.ellipse);
-    	form1Инстанс.Controls.Add(this.label3);
-    	form1Инстанс.Controls.Add(this.label4);
-    	form1Инстанс.Controls.Add(this.mtbColA);
-    	form1Инстанс.Controls.Add(this.mtbPosX1);
-    	form1Инстанс.Controls.Add(this.label2);
-    	form1Инстанс.Controls.Add(this.label1);
-    	form1Инстанс.Controls.Add(this.mtbPosY);
-    	form1Инстанс.Controls.Add(this.mtbPosX);
-    	form1Инстанс.Controls.Add(this.rect);
-    	form1Инстанс.Controls.Add(this.line);
-    	form1Инстанс.Controls.Add(this.Menu);
-    	form1Инстанс.MainMenuStrip = this.Menu;
-    	form1Инстанс.Name = "Form1";
+    	this.ClientSize = new System.Drawing.Size(1054,677);
+    	this.Controls.Add(this.ClrWin);
+    	this.Controls.Add(this.mtbBColR);
+    	this.Controls.Add(this.pascal_end);
+    	this.Controls.Add(this.colorDC2);
+    	this.Controls.Add(this.colorDC);
+    	this.Controls.Add(this.CD);
+    	this.Controls.Add(this.label9);
+    	this.Controls.Add(this.mtbBColB);
+    	this.Controls.Add(this.label10);
+    	this.Controls.Add(this.mtbBColG);
+    	this.Controls.Add(this.label11);
+    	this.Controls.Add(this.label12);
+    	this.Controls.Add(this.mtbBColA);
+    	this.Controls.Add(this.pictureBox1);
+    	this.Controls.Add(this.label8);
+    	this.Controls.Add(this.mtbPenW);
+    	this.Controls.Add(this.label7);
+    	this.Controls.Add(this.mtbColB);
+    	this.Controls.Add(this.label6);
+    	this.Controls.Add(this.mtbColG);
+    	this.Controls.Add(this.label5);
+    	this.Controls.Add(this.mtbColR);
+    	this.Controls.Add(this.Y1);
+    	this.Controls.Add(this.mtbPosY1);
+    	this.Controls.Add(this.ARGB);
+    	this.Controls.Add(this.RGB);
+    	this.Controls.Add(this.checkBox1);
+    	this.Controls.Add(this.ellipse);
+    	this.Controls.Add(this.label3);
+    	this.Controls.Add(this.label4);
+    	this.Controls.Add(this.mtbColA);
+    	this.Controls.Add(this.mtbPosX1);
+    	this.Controls.Add(this.label2);
+    	this.Controls.Add(this.label1);
+    	this.Controls.Add(this.mtbPosY);
+    	this.Controls.Add(this.mtbPosX);
+    	this.Controls.Add(this.rect);
+    	this.Controls.Add(this.line);
+    	this.Controls.Add(this.Menu);
+    	this.MainMenuStrip = this.Menu;
+    	this.Name = "Form1";
     	this.Text = "DrawNoob";
     	this.Menu.ResumeLayout(false);
     	this.Menu.PerformLayout();
     	((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-    	form1Инстанс.ResumeLayout(false);
-    	form1Инстанс.PerformLayout();
+    	this.ResumeLayout(false);
+    	this.PerformLayout();
     }
 }
 }
