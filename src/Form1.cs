@@ -77,21 +77,21 @@ public class Form1 : System.Windows.Forms.Form
     	
     	colorDC.Visible = false;
     	colorDC2.Visible = false;
-    	(this.label3 as System.Windows.Forms.Label).Visible = false;
-    	(this.mtbColA as System.Windows.Forms.MaskedTextBox).Visible = false;
-    	(this.label12 as System.Windows.Forms.Label).Visible = false;
-    	(this.mtbBColA as System.Windows.Forms.MaskedTextBox).Visible = false;
+    	this.label3.Visible = false;
+    	this.mtbColA.Visible = false;
+    	this.label12.Visible = false;
+    	this.mtbBColA.Visible = false;
     	
     	// Fill boxes stay hidden unless "fill" is checked. Switching mode must not reveal them.
     	if (this.checkBox1.Checked == false){
-    		(this.mtbBColA as System.Windows.Forms.MaskedTextBox).Visible = false;
-    		(this.mtbBColR as System.Windows.Forms.MaskedTextBox).Visible = false;
-    		(this.mtbBColG as System.Windows.Forms.MaskedTextBox).Visible = false;
-    		(this.mtbBColB as System.Windows.Forms.MaskedTextBox).Visible = false;
-    		(this.label9 as System.Windows.Forms.Label).Visible = false;
-    		(this.label10 as System.Windows.Forms.Label).Visible = false;
-    		(this.label11 as System.Windows.Forms.Label).Visible = false;
-    		(this.label12 as System.Windows.Forms.Label).Visible = false;
+    		this.mtbBColA.Visible = false;
+    		this.mtbBColR.Visible = false;
+    		this.mtbBColG.Visible = false;
+    		this.mtbBColB.Visible = false;
+    		this.label9.Visible = false;
+    		this.label10.Visible = false;
+    		this.label11.Visible = false;
+    		this.label12.Visible = false;
     	}
     	
     	mtbBColR.Location = new System.Drawing.Point(419,35);
@@ -120,8 +120,8 @@ public class Form1 : System.Windows.Forms.Form
     /// </summary>
     internal void ARGB_CheckedChanged(object sender, System.EventArgs e)
     {
-    	(this.label3 as System.Windows.Forms.Label).Visible = true;
-    	(this.mtbColA as System.Windows.Forms.MaskedTextBox).Visible = true;
+    	this.label3.Visible = true;
+    	this.mtbColA.Visible = true;
     	colorDC.Visible = false;
     	colorDC2.Visible = false;
     	// The fill alpha box appears only when filling is on, matching the visibility rule in
@@ -131,14 +131,14 @@ public class Form1 : System.Windows.Forms.Form
     		mtbBColA.Visible = true;
     	}
     	if (this.checkBox1.Checked == false){
-    		(this.mtbBColA as System.Windows.Forms.MaskedTextBox).Visible = false;
-    		(this.mtbBColR as System.Windows.Forms.MaskedTextBox).Visible = false;
-    		(this.mtbBColG as System.Windows.Forms.MaskedTextBox).Visible = false;
-    		(this.mtbBColB as System.Windows.Forms.MaskedTextBox).Visible = false;
-    		(this.label9 as System.Windows.Forms.Label).Visible = false;
-    		(this.label10 as System.Windows.Forms.Label).Visible = false;
-    		(this.label11 as System.Windows.Forms.Label).Visible = false;
-    		(this.label12 as System.Windows.Forms.Label).Visible = false;
+    		this.mtbBColA.Visible = false;
+    		this.mtbBColR.Visible = false;
+    		this.mtbBColG.Visible = false;
+    		this.mtbBColB.Visible = false;
+    		this.label9.Visible = false;
+    		this.label10.Visible = false;
+    		this.label11.Visible = false;
+    		this.label12.Visible = false;
     	}
     	mtbBColA.Location = new System.Drawing.Point(419,35);
     	mtbBColR.Location = new System.Drawing.Point(500,35);
