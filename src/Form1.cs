@@ -499,12 +499,12 @@ public class Form1 : System.Windows.Forms.Form
     	switch (Unit1.c)
     	{
     		case 1:
-    			mtbPosX.Text =  ((e.X).ToString());
-	    		mtbPosY.Text = ((e.Y).ToString());
+    			mtbPosX.Text = e.X.ToString();
+	    		mtbPosY.Text = e.Y.ToString();
     			break;
     		case 2:
-    			mtbPosX1.Text =  ((e.X).ToString());
-	    		mtbPosY1.Text = ((e.Y).ToString());
+    			mtbPosX1.Text = e.X.ToString();
+	    		mtbPosY1.Text = e.Y.ToString();
     			break;
     		default:
     			break;
