@@ -666,9 +666,8 @@ public class Form1 : System.Windows.Forms.Form
     	PABCSystem.PABCSystem.Rewrite(Unit1.pas);
     	// Both flags are set together. The finish button becomes visible at the same moment
     	// recording starts, so an open file always has a way to be closed.
-    	System.Tuple<bool, bool> control=  System.Tuple.Create<bool,bool>(true, true);
-    	this.pascal_end.Visible = control.Item1;
-    	Unit1.pascal = control.Item2;
+    	this.pascal_end.Visible = true;
+    	Unit1.pascal = true;
     	
     	PABCSystem.PABCSystem.Writeln(Unit1.pas,"uses GraphABC;");
     	PABCSystem.PABCSystem.Writeln(Unit1.pas,"//Code by ObraTra; lessonHacker v1.0");
@@ -695,9 +694,8 @@ public class Form1 : System.Windows.Forms.Form
     	ARGB.Visible = true;
     	// Both flags are cleared together, hiding the finish button and stopping further writes to
     	// the closed file.
-    	System.Tuple<bool, bool> control=  System.Tuple.Create<bool,bool>(false, false);
-    	this.pascal_end.Visible = control.Item1;
-    	Unit1.pascal = control.Item2;
+    	this.pascal_end.Visible = false;
+    	Unit1.pascal = false;
     	// "end." must be written before Close, or the generated program lacks its closing
     	// statement.
     	PABCSystem.PABCSystem.Writeln(Unit1.pas,"end.");
@@ -716,10 +714,9 @@ public class Form1 : System.Windows.Forms.Form
     	System.Drawing.Graphics gfx = System.Drawing.Graphics.FromImage(canvas());
     	// Empty boxes get "0" written back, as for the shapes.
     	Unit1.setRGB(this.mtbColR,this.mtbColG,this.mtbColB);
-    	System.Tuple<int, int, int> control=  System.Tuple.Create<int,int,int>(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(mtbColR.Text), PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(mtbColG.Text), PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(mtbColB.Text));
-    	Unit1.BgColR = control.Item1;
-    	Unit1.BgColG = control.Item2;
-    	Unit1.BgColB = control.Item3;
+    	Unit1.BgColR = PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(mtbColR.Text);
+    	Unit1.BgColG = PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(mtbColG.Text);
+    	Unit1.BgColB = PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(mtbColB.Text);
     	gfx.Clear(System.Drawing.Color.FromArgb(Unit1.BgColR,Unit1.BgColG,Unit1.BgColB));
     	if (Unit1.pascal == true)
     	{
