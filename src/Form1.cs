@@ -228,6 +228,18 @@ public class Form1 : System.Windows.Forms.Form
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,' ');
     	}
     }
+    /// <summary>
+    /// The box between the corners (X, Y) and (X1, Y1), whichever way round they are typed, that
+    /// rectangles and ellipses are drawn in. For example, X=300 and X1=100 give a box from 100
+    /// with a width of 200.
+    /// </summary>
+    internal System.Drawing.Rectangle bounds()
+    {
+    	return System.Drawing.Rectangle.FromLTRB(System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)),
+    		System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)),
+    		System.Math.Max(PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)),
+    		System.Math.Max(PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)));
+    }
     internal void rect_Click(object sender, System.EventArgs e)
     {
     	
@@ -258,12 +270,7 @@ public class Form1 : System.Windows.Forms.Form
 		// record setBrushColor from the fill boxes.
 		if (checkBox1.Checked == false)
 		{
-			// The box runs between the two corners whichever way round they are typed. For example,
-			// X=300 and X1=100 give a box from 100 with a width of 200.
-			gfx.DrawRectangle(pen, System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)), 
-		              System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)), 
-		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text)), 
-		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text)));
+			gfx.DrawRectangle(pen, bounds());
 		if (Unit1.pascal == true)
 	    	{
 	    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"//Rect");
@@ -278,15 +285,9 @@ public class Form1 : System.Windows.Forms.Form
 		}
 		else
 		{
-			gfx.DrawRectangle(pen, System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)), 
-		              System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)), 
-		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text)), 
-		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text)));
+			gfx.DrawRectangle(pen, bounds());
 		    // The fill is drawn after the outline with the same bounds.
-		    gfx.FillRectangle(brush,System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)), 
-		              System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)), 
-		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text)), 
-		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text)));
+		    gfx.FillRectangle(brush, bounds());
 		    if (Unit1.pascal == true)
 	    	{
 	    		PABCSystem.PABCSystem.Writeln(Unit1.pas,"//Rect");
@@ -326,10 +327,7 @@ public class Form1 : System.Windows.Forms.Form
 		{
 			// Same bounds rule as rectangles: the ellipse fits the box between the corners (X, Y)
 			// and (X1, Y1).
-			gfx.DrawEllipse(pen, System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)), 
-		              System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)), 
-		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text)), 
-		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text)));
+			gfx.DrawEllipse(pen, bounds());
 		if (Unit1.pascal == true)
     	{
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,"//Ellipse");
@@ -342,14 +340,8 @@ public class Form1 : System.Windows.Forms.Form
 		}
 		else
 		{
-			gfx.DrawEllipse(pen, System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)), 
-		              System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)), 
-		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text)), 
-		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text)));
-		    gfx.FillEllipse(brush, System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosX.Text),PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)), 
-		              System.Math.Min(PABCSystem.PABCSystem.StrToInt(mtbPosY.Text),PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)), 
-		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosX1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosX.Text)), 
-		              System.Math.Abs(PABCSystem.PABCSystem.StrToInt(mtbPosY1.Text)-PABCSystem.PABCSystem.StrToInt(mtbPosY.Text)));
+			gfx.DrawEllipse(pen, bounds());
+		    gfx.FillEllipse(brush, bounds());
 		    if (Unit1.pascal == true)
     	{   		       
     		PABCSystem.PABCSystem.Writeln(Unit1.pas,"//Ellipse");
